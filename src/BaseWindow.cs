@@ -1,0 +1,6 @@
+using UnityEngine;
+
+public abstract class BaseWindow : MonoBehaviour {
+
+    protected abstract string WindowName { get; }
+}

@@ -1,0 +1,6 @@
+namespace Script.Utils;
+
+public class Singleton<T> where T : new() {
+
+    public static readonly T Instance = new T();
+}
